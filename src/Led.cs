@@ -12,9 +12,9 @@ public class Led : UnityEngine.MonoBehaviour
 	{
 		if (count > 0)
 		{
-			count = System.Convert.ToInt32(checked(count - 1));
+			count--;
 		}
-		((UnityEngine.Component)this).renderer.enabled = count > 0;
+		renderer.enabled = count > 0;
 	}
 
 	public void TurnOn()

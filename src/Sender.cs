@@ -18,7 +18,7 @@ public class Sender : UnityEngine.MonoBehaviour
 		Sender sender = this;
 		// Axes are named from 1, so slot 0 of the nine-element array is never used and each index
 		// matches its axis name.
-		for (int a = 1; a < 9; a = System.Convert.ToInt32(checked(a + 1)))
+		for (int a = 1; a < axes.Length; a++)
 		{
 			float axis = UnityEngine.Input.GetAxis(Boo.Lang.Runtime.RuntimeServices.op_Addition("Axis", (object)a));
 			float[] array = axes;
@@ -33,7 +33,7 @@ public class Sender : UnityEngine.MonoBehaviour
 			}
 		}
 		string value = default(string);
-		for (int a2 = 0; a2 < 16; a2 = System.Convert.ToInt32(checked(a2 + 1)))
+		for (int a2 = 0; a2 < 16; a2++)
 		{
 			value = Boo.Lang.Runtime.RuntimeServices.op_Addition("Button", (object)a2);
 			if (UnityEngine.Input.GetButtonDown(value))
