@@ -20,14 +20,13 @@ public class Sender : UnityEngine.MonoBehaviour
 		// matches its axis name.
 		for (int a = 1; a < axes.Length; a++)
 		{
-			float axis = UnityEngine.Input.GetAxis(Boo.Lang.Runtime.RuntimeServices.op_Addition("Axis", (object)a));
+			float axis = UnityEngine.Input.GetAxis("Axis" + a);
 			float[] array = axes;
 			// Only a changed value is reported, so a steady stick causes no page calls; the first
 			// nonzero reading always differs from the initial 0.
-			if (!(array[Boo.Lang.Runtime.RuntimeServices.NormalizeArrayIndex((System.Array)array, a)] == axis))
+			if (array[a] != axis)
 			{
-				float[] array2 = axes;
-				array2[Boo.Lang.Runtime.RuntimeServices.NormalizeArrayIndex((System.Array)array2, a)] = axis;
+				array[a] = axis;
 				sender.turnOnLed();
 				UnityEngine.Application.ExternalCall("axisHandler", new object[2] { a, axis });
 			}
@@ -35,7 +34,7 @@ public class Sender : UnityEngine.MonoBehaviour
 		string value = default(string);
 		for (int a2 = 0; a2 < 16; a2++)
 		{
-			value = Boo.Lang.Runtime.RuntimeServices.op_Addition("Button", (object)a2);
+			value = "Button" + a2;
 			if (UnityEngine.Input.GetButtonDown(value))
 			{
 				sender.turnOnLed();
